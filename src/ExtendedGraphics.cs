@@ -70,13 +70,14 @@ namespace oval_rec
         /// </summary>
         public static void FillRectangle(Graphics g, Brush brush, Rectangle area, int radius)
         {
-            // The path is not disposed here.
+            // The path holds native memory, so it is disposed once it is filled.
             GraphicsPath gPath = new GraphicsPath();
             gPath.AddArc(area.Left, area.Top, radius * 2, radius * 2, 180, 90);
             gPath.AddArc(area.Right - radius * 2, area.Top, radius * 2, radius * 2, 270, 90);
             gPath.AddArc(area.Right - radius * 2, area.Bottom - radius * 2, radius * 2, radius * 2, 0, 90);
             gPath.AddArc(area.Left, area.Bottom - radius * 2, radius * 2, radius * 2, 90, 90);
             g.FillPath(brush, gPath);
+            gPath.Dispose();
         }
 
         public static void FillRectangle(Graphics g, Brush brush, Point location, Size size, int radius)
@@ -88,6 +89,7 @@ namespace oval_rec
             gPath.AddArc(area.Right - radius * 2, area.Bottom - radius * 2, radius * 2, radius * 2, 0, 90);
             gPath.AddArc(area.Left, area.Bottom - radius * 2, radius * 2, radius * 2, 90, 90);
             g.FillPath(brush, gPath);
+            gPath.Dispose();
         }
 
         public static void FillRectangle(Graphics g, Brush brush, int x, int y, int width, int height, int radius)
@@ -99,6 +101,7 @@ namespace oval_rec
             gPath.AddArc(area.Right - radius * 2, area.Bottom - radius * 2, radius * 2, radius * 2, 0, 90);
             gPath.AddArc(area.Left, area.Bottom - radius * 2, radius * 2, radius * 2, 90, 90);
             g.FillPath(brush, gPath);
+            gPath.Dispose();
         }
     }
 }

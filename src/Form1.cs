@@ -68,11 +68,13 @@ namespace oval_rec
             e.Graphics.DrawLine(Pens.Blue, 120, 443, 670, 443);
             e.Graphics.FillEllipse(Brushes.Green, 121, 142, 210, 299);
 
-            // A new brush and font are created on every paint.
+            // A new brush and font are created on every paint and disposed once the caption is drawn.
             SolidBrush whiteBrush = new SolidBrush(Color.White);
             Font drawFontArial = new Font("Courier New", 15, FontStyle.Bold);
             Point drawPoint = new Point(320, 33);
             e.Graphics.DrawString("form title", drawFontArial, whiteBrush, drawPoint);
+            drawFontArial.Dispose();
+            whiteBrush.Dispose();
         }
 
         private void Form1_Load(object sender, EventArgs e)
