@@ -70,10 +70,10 @@ namespace oval_rec
 
             // A new brush and font are created on every paint and disposed once the caption is drawn.
             SolidBrush whiteBrush = new SolidBrush(Color.White);
-            Font drawFontArial = new Font("Courier New", 15, FontStyle.Bold);
+            Font drawFont = new Font("Courier New", 15, FontStyle.Bold);
             Point drawPoint = new Point(320, 33);
-            e.Graphics.DrawString("form title", drawFontArial, whiteBrush, drawPoint);
-            drawFontArial.Dispose();
+            e.Graphics.DrawString("form title", drawFont, whiteBrush, drawPoint);
+            drawFont.Dispose();
             whiteBrush.Dispose();
         }
 
