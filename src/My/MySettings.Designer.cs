@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 
 namespace oval_rec.My
@@ -14,7 +13,7 @@ namespace oval_rec.My
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
 
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MySettings()
@@ -35,27 +34,14 @@ namespace oval_rec.My
         {
             get
             {
-                object temp;
-                bool temp2;
                 if (!addedHandler)
                 {
-                    temp = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(temp);
-                    temp2 = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        global::System.Threading.Monitor.Enter(temp, ref temp2);
                         if (!addedHandler)
                         {
                             global::oval_rec.My.MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (temp2)
-                        {
-                            global::System.Threading.Monitor.Exit(temp);
                         }
                     }
                 }
